@@ -148,7 +148,7 @@ namespace LMCmdLetLib.CmdLets
         }
     }
 
-    [Cmdlet(VerbsData.Reconfigure, NounNames.LMConfiguration, SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet("Reconfigure", NounNames.LMConfiguration, SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
     public class ReconfigureConfiguration : LMCmdlet
     {
         private string name;
@@ -239,7 +239,7 @@ namespace LMCmdLetLib.CmdLets
         }
     }
 
-    [Cmdlet(VerbsCommon.Stop, NounNames.LMConfiguration, SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Stop, NounNames.LMConfiguration, SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class StopConfiguration : LMCmdlet
     {
         private string name;
@@ -271,7 +271,7 @@ namespace LMCmdLetLib.CmdLets
         }
     }
 
-    [Cmdlet(VerbsCommon.Start, NounNames.LMConfiguration, SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Start, NounNames.LMConfiguration, SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     public class StartConfiguration : LMCmdlet
     {
         private string name;
@@ -405,6 +405,31 @@ namespace LMCmdLetLib.CmdLets
                     WriteObject(name + " import is starting up asynchronously.");
                 }
             }
+        }
+    }
+
+    [Cmdlet(VerbsCommon.Select, NounNames.LMConfiguration)]
+    public class SelectConfiguration : LMCmdlet
+    {
+        private string name;
+
+        [Parameter(Mandatory = true,
+            Position = 1,
+            ValueFromPipeline = true)]
+        public string ConfigurationName
+        {
+            get { return name; }
+            set { name = value; }
+        }
+
+        /// <summary>
+        /// The selected configuration is the one Get-LMMachineByName looks in for the rest of the
+        /// session.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            ConfigObject = getConfigByName(name);
+            WriteObject(ConfigObject);
         }
     }
 

@@ -56,7 +56,7 @@ namespace LMCmdLetLib.CmdLets
             // selected first with Select-LMConfiguration.
             if (ConfigObject != null)
             {
-                Machine machine = service.GetMachineByName(ConfigObject.Id, MachineName);
+                Machine machine = service.GetMachineByName(ConfigObject.id, MachineName);
 
                 WriteVerbose(machine.name + " has ID " + machine.id);
                 if (machine.network != null)

@@ -1,14 +1,4 @@
 namespace LMCmdLetLib.LMSoapApi {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ConfigurationSetPublicPrivateResponse", WrapperNamespace="http://vmware.com/labmanager", IsWrapped=true)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class ConfigurationSetPublicPrivateResponse {
-
-        public ConfigurationSetPublicPrivateResponse() {
-        }
-    }
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ListMachines", WrapperNamespace="http://vmware.com/labmanager", IsWrapped=true)]

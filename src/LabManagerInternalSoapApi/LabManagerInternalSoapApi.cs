@@ -155,20 +155,6 @@ namespace LMCmdLetLib.LabManagerInternalSoapApi {
         }
     }
     
-    [System.ServiceModel.MessageContract(WrapperName = "ListUsersResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class ListUsersResponse {
-        [System.ServiceModel.MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 0)]
-        public LMCmdLetLib.LabManagerInternalSoapApi.User[] ListUsersResult;
-        public ListUsersResponse() {
-        }
-        public ListUsersResponse(LMCmdLetLib.LabManagerInternalSoapApi.User[] ListUsersResult) {
-            this.ListUsersResult = ListUsersResult;
-        }
-    }
-
     [System.ServiceModel.MessageContract(WrapperName = "ListGroups", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

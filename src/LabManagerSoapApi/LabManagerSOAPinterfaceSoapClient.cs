@@ -3,11 +3,13 @@ namespace LMCmdLetLib.LabManagerSoapApi {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class LabManagerSOAPinterfaceSoapClient : System.ServiceModel.ClientBase<LabManagerSOAPinterfaceSoap>, LabManagerSOAPinterfaceSoap {
+    public partial class LabManagerSOAPinterfaceSoapClient : System.ServiceModel.ClientBase<LabManagerSOAPinterfaceSoap>, LabManagerSOAPinterfaceSoap {
         
         public LabManagerSOAPinterfaceSoapClient() {
         }
         
+#if NETFRAMEWORK
+        // These read the endpoint from the application's configuration file, which .NET Framework alone has.
         public LabManagerSOAPinterfaceSoapClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -19,6 +21,7 @@ namespace LMCmdLetLib.LabManagerSoapApi {
         public LabManagerSOAPinterfaceSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public LabManagerSOAPinterfaceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
@@ -295,6 +298,34 @@ namespace LMCmdLetLib.LabManagerSoapApi {
             inValue.machineId = machineId;
             inValue.action = action;
             ((LabManagerSOAPinterfaceSoap)(this)).MachinePerformAction(inValue);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        ListUsersResponse LabManagerSOAPinterfaceSoap.ListUsers(ListUsersRequest request) {
+            return base.Channel.ListUsers(request);
+        }
+        
+        public User[] ListUsers(AuthenticationHeader AuthenticationHeader) {
+            ListUsersRequest inValue = new ListUsersRequest();
+            inValue.AuthenticationHeader = AuthenticationHeader;
+            ListUsersResponse retVal = ((LabManagerSOAPinterfaceSoap)(this)).ListUsers(inValue);
+            return retVal.ListUsersResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        ConfigurationSetUsersResponse LabManagerSOAPinterfaceSoap.ConfigurationSetUsers(ConfigurationSetUsersRequest request) {
+            return base.Channel.ConfigurationSetUsers(request);
+        }
+        
+        public Configuration ConfigurationSetUsers(AuthenticationHeader AuthenticationHeader, int configurationId, User owner, User[] users, bool[] writeAccess) {
+            ConfigurationSetUsersRequest inValue = new ConfigurationSetUsersRequest();
+            inValue.AuthenticationHeader = AuthenticationHeader;
+            inValue.configurationId = configurationId;
+            inValue.owner = owner;
+            inValue.users = users;
+            inValue.writeAccess = writeAccess;
+            ConfigurationSetUsersResponse retVal = ((LabManagerSOAPinterfaceSoap)(this)).ConfigurationSetUsers(inValue);
+            return retVal.ConfigurationSetUsersResult;
         }
     }
 }

@@ -437,4 +437,227 @@ namespace LMCmdLetLib.LabManagerSoapApi
         {
         }
     }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "SetCurrentOrganizationByNameResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class SetCurrentOrganizationByNameResponse
+    {
+        public SetCurrentOrganizationByNameResponse()
+        {
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "SetCurrentWorkspaceByNameResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class SetCurrentWorkspaceByNameResponse
+    {
+        public SetCurrentWorkspaceByNameResponse()
+        {
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "GetCurrentWorkspaceNameResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class GetCurrentWorkspaceNameResponse
+    {
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 0)]
+        public string GetCurrentWorkspaceNameResult;
+
+        public GetCurrentWorkspaceNameResponse()
+        {
+        }
+
+        public GetCurrentWorkspaceNameResponse(string GetCurrentWorkspaceNameResult)
+        {
+            this.GetCurrentWorkspaceNameResult = GetCurrentWorkspaceNameResult;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "GetConfigurationResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class GetConfigurationResponse
+    {
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 0)]
+        public Configuration GetConfigurationResult;
+
+        public GetConfigurationResponse()
+        {
+        }
+
+        public GetConfigurationResponse(Configuration GetConfigurationResult)
+        {
+            this.GetConfigurationResult = GetConfigurationResult;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "ListConfigurationsResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class ListConfigurationsResponse
+    {
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 0)]
+        public Configuration[] ListConfigurationsResult;
+
+        public ListConfigurationsResponse()
+        {
+        }
+
+        public ListConfigurationsResponse(Configuration[] ListConfigurationsResult)
+        {
+            this.ListConfigurationsResult = ListConfigurationsResult;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "ConfigurationPerformActionResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class ConfigurationPerformActionResponse
+    {
+        public ConfigurationPerformActionResponse()
+        {
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "ConfigurationUndeployResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class ConfigurationUndeployResponse
+    {
+        public ConfigurationUndeployResponse()
+        {
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "ConfigurationCaptureResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class ConfigurationCaptureResponse
+    {
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 0)]
+        public int ConfigurationCaptureResult;
+
+        public ConfigurationCaptureResponse()
+        {
+        }
+
+        public ConfigurationCaptureResponse(int ConfigurationCaptureResult)
+        {
+            this.ConfigurationCaptureResult = ConfigurationCaptureResult;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "LiveLinkResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class LiveLinkResponse
+    {
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 0)]
+        public string LiveLinkResult;
+
+        public LiveLinkResponse()
+        {
+        }
+
+        public LiveLinkResponse(string LiveLinkResult)
+        {
+            this.LiveLinkResult = LiveLinkResult;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "ConfigurationDeleteResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class ConfigurationDeleteResponse
+    {
+        public ConfigurationDeleteResponse()
+        {
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "ListUsers", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class ListUsersRequest
+    {
+        [MessageHeader(Namespace = "http://vmware.com/labmanager")]
+        public AuthenticationHeader AuthenticationHeader;
+
+        public ListUsersRequest()
+        {
+        }
+
+        public ListUsersRequest(AuthenticationHeader AuthenticationHeader)
+        {
+            this.AuthenticationHeader = AuthenticationHeader;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "ConfigurationSetUsers", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class ConfigurationSetUsersRequest
+    {
+        [MessageHeader(Namespace = "http://vmware.com/labmanager")]
+        public AuthenticationHeader AuthenticationHeader;
+
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 0)]
+        public int configurationId;
+
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 1)]
+        public User owner;
+
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 2)]
+        public User[] users;
+
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 3)]
+        public bool[] writeAccess;
+
+        public ConfigurationSetUsersRequest()
+        {
+        }
+
+        public ConfigurationSetUsersRequest(AuthenticationHeader AuthenticationHeader, int configurationId, User owner, User[] users, bool[] writeAccess)
+        {
+            this.AuthenticationHeader = AuthenticationHeader;
+            this.configurationId = configurationId;
+            this.owner = owner;
+            this.users = users;
+            this.writeAccess = writeAccess;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "ConfigurationSetUsersResponse", WrapperNamespace = "http://vmware.com/labmanager", IsWrapped = true)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public class ConfigurationSetUsersResponse
+    {
+        [MessageBodyMember(Namespace = "http://vmware.com/labmanager", Order = 0)]
+        public Configuration ConfigurationSetUsersResult;
+
+        public ConfigurationSetUsersResponse()
+        {
+        }
+
+        public ConfigurationSetUsersResponse(Configuration ConfigurationSetUsersResult)
+        {
+            this.ConfigurationSetUsersResult = ConfigurationSetUsersResult;
+        }
+    }
 }

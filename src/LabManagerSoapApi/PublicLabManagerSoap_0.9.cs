@@ -147,5 +147,17 @@ namespace LMCmdLetLib.LabManagerSoapApi {
         [System.ServiceModel.OperationContractAttribute(Action="http://vmware.com/labmanager/MachinePerformAction", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         MachinePerformActionResponse MachinePerformAction(MachinePerformActionRequest request);
+        
+        // CODEGEN: Generating message contract since element name ListUsers from namespace http://vmware.com/labmanager is not marked nillable
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://vmware.com/labmanager/ListUsers", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ListUsersResponse ListUsers(ListUsersRequest request);
+        
+        // CODEGEN: Generating message contract since element name ConfigurationSetUsers from namespace http://vmware.com/labmanager is not marked nillable
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://vmware.com/labmanager/ConfigurationSetUsers", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ConfigurationSetUsersResponse ConfigurationSetUsers(ConfigurationSetUsersRequest request);
     }
 }

@@ -1,0 +1,74 @@
+using System.Diagnostics;
+using LMCmdLetLib.LabManagerSoapApi;
+using Xunit;
+
+namespace LMCmdLetLib.Tests;
+
+public class ConfigurationActionTests
+{
+    [Theory]
+    [InlineData("Deploy")]
+    [InlineData("Update")]
+    [InlineData("Reconfigure")]
+    public void WaitsWhileUpdatingThenWritesTheConfiguration(string verb)
+    {
+        using LabManagerSession session = new LabManagerSession(updatingSeconds: 3);
+
+        Configuration written = (Configuration)session.Run(verb + "-LMConfiguration WebFarm").Single().BaseObject;
+
+        Assert.Empty(session.Errors);
+        Assert.Equal((int)ConfigurationStatus.Deployed, written.status);
+        Assert.NotEqual(100, written.job);
+    }
+
+    [Fact]
+    public void AsyncWritesTheJobWhileTheConfigurationIsStillUpdating()
+    {
+        using LabManagerSession session = new LabManagerSession(updatingSeconds: 60);
+        Stopwatch took = Stopwatch.StartNew();
+
+        object job = session.Run("Deploy-LMConfiguration WebFarm -Async").Single().BaseObject;
+
+        Assert.True(took.Elapsed < TimeSpan.FromSeconds(2));
+        Assert.Equal(100, job);
+        Assert.Equal((int)ConfigurationStatus.Updating, session.Configuration("WebFarm").status);
+    }
+
+    [Theory]
+    [InlineData("Stop", 1)]
+    [InlineData("Start", 2)]
+    [InlineData("Reset", 2)]
+    public void PowerActionReachesEveryMachine(string verb, int machineStatus)
+    {
+        using LabManagerSession session = new LabManagerSession();
+        session.Run("Invoke-LMMachine 21 Suspend");
+
+        session.Run(verb + "-LMConfiguration BuildLab");
+
+        Assert.Empty(session.Errors);
+        Assert.Equal(machineStatus, session.MachineStatus(21));
+        Assert.Equal(machineStatus, session.MachineStatus(22));
+    }
+
+    [Fact]
+    public void UnknownConfigurationNameEndsInAnErrorAndChangesNothing()
+    {
+        using LabManagerSession session = new LabManagerSession();
+
+        session.Run("Stop-LMConfiguration NoSuchLab");
+
+        Assert.Equal("Configuration NoSuchLab not found.", session.Errors.Single().Exception.Message);
+        Assert.Equal(2, session.MachineStatus(21));
+    }
+
+    [Fact]
+    public void WhatIfSendsNothing()
+    {
+        using LabManagerSession session = new LabManagerSession();
+
+        session.Run("Deploy-LMConfiguration WebFarm -WhatIf; Stop-LMConfiguration BuildLab -WhatIf");
+
+        Assert.Equal((int)ConfigurationStatus.Undeployed, session.Configuration("WebFarm").status);
+        Assert.Equal(2, session.MachineStatus(21));
+    }
+}
