@@ -13,7 +13,7 @@ namespace LMCmdLetLib.CmdLets
     public class OvfToolManager
     {
         private readonly string locator;
-        private readonly StringBuilder messages = new StringBuilder();
+        private StringBuilder messages;
 
         public OvfToolManager(Uri server, AuthenticationHeader header)
         {
@@ -53,12 +53,15 @@ namespace LMCmdLetLib.CmdLets
             ProcessStartInfo info = new ProcessStartInfo("ovftool") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             info.ArgumentList.Add(source);
             info.ArgumentList.Add(target);
-            messages.Clear();
+            // Each process gets its own buffer, so a tool still running from an -Async call never
+            // writes into the message of the one started after it.
+            StringBuilder errors = new StringBuilder();
+            messages = errors;
             ProcessInfo = new Process { StartInfo = info };
             // Both streams are read as they come, so that a tool left running on its own never
             // blocks on a full pipe. What it says on stderr is its message when it fails.
             ProcessInfo.OutputDataReceived += (sender, e) => { };
-            ProcessInfo.ErrorDataReceived += (sender, e) => { if (e.Data != null) { lock (messages) { messages.AppendLine(e.Data); } } };
+            ProcessInfo.ErrorDataReceived += (sender, e) => { if (e.Data != null) { lock (errors) { errors.AppendLine(e.Data); } } };
             ProcessInfo.Start();
             ProcessInfo.BeginOutputReadLine();
             ProcessInfo.BeginErrorReadLine();
