@@ -31,8 +31,8 @@ namespace LMCmdLetLib.LabManagerSoapApi
         }
 
         /// <summary>
-        /// Makes the user added last the owner, and shares the configuration with the former
-        /// owner, with write.
+        /// Makes the user added last the owner, no longer among the shared users, and shares the
+        /// configuration with the former owner, with write, where that is another user.
         /// </summary>
         public void DemoteOwner()
         {
@@ -40,7 +40,11 @@ namespace LMCmdLetLib.LabManagerSoapApi
             owner = users[users.Length - 1];
             users = users.Take(users.Length - 1).ToArray();
             writeAccess = writeAccess.Take(writeAccess.Length - 1).ToArray();
-            AddUser(formerOwner, true);
+            RemoveUser(owner);
+            if (formerOwner.userName != owner.userName)
+            {
+                AddUser(formerOwner, true);
+            }
         }
     }
 }

@@ -59,7 +59,6 @@ class Lab
     public List<UserRecord> Users { get; set; }
     public List<ConfigurationRecord> Configurations { get; set; }
     public TimeSpan Updating;
-    int nextJob = 1000;
 
     // The answer to one request envelope: the body of the response, named after the operation.
     public XElement Answer(XElement envelope)
@@ -125,7 +124,6 @@ class Lab
             case ConfigurationAction.Update:
                 config.Status = (int)ConfigurationStatus.Updating;
                 config.UpdatedAt = DateTime.UtcNow + Updating;
-                config.Job = ++nextJob;
                 break;
             case ConfigurationAction.Start:
             case ConfigurationAction.Stop:

@@ -18,7 +18,7 @@ public class ConfigurationActionTests
 
         Assert.Empty(session.Errors);
         Assert.Equal((int)ConfigurationStatus.Deployed, written.status);
-        Assert.NotEqual(100, written.job);
+        Assert.Equal(100, written.job);
     }
 
     [Fact]
@@ -32,6 +32,7 @@ public class ConfigurationActionTests
         Assert.True(took.Elapsed < TimeSpan.FromSeconds(2));
         Assert.Equal(100, job);
         Assert.Equal((int)ConfigurationStatus.Updating, session.Configuration("WebFarm").status);
+        Assert.Equal(job, session.Configuration("WebFarm").job);
     }
 
     [Theory]

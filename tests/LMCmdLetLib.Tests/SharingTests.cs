@@ -68,6 +68,21 @@ public class SharingTests
         Assert.Equal(new[] { false, true }, config.writeAccess);
     }
 
+    [Theory]
+    [InlineData("BuildLab", "Carol Cooper", "carol", "bob")]
+    [InlineData("WebFarm", "Alice Archer", "alice", null)]
+    public void OwnershipToASharedUserOrTheOwnerListsNoOneTwice(string name, string fullName, string owner, string shared)
+    {
+        using LabManagerSession session = new LabManagerSession();
+
+        session.Run("Grant-LMConfigurationOwnership " + name + " '" + fullName + "'");
+
+        Configuration config = session.Configuration(name);
+        Assert.Equal(owner, config.owner.userName);
+        Assert.Equal(shared == null ? new string[0] : new[] { shared }, config.users.Select(u => u.userName));
+        Assert.All(config.writeAccess, Assert.True);
+    }
+
     [Fact]
     public void UnknownFullNameEndsInAnErrorAndChangesNothing()
     {
