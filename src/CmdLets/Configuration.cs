@@ -44,14 +44,16 @@ namespace LMCmdLetLib.CmdLets
                 // configuration first and its id is used in the request.
                 Configuration config = getConfigByName(name);
 
-                ConfigurationPerformActionRequest request = new ConfigurationPerformActionRequest();
+                ConfigurationDeployRequest request = new ConfigurationDeployRequest();
 
                 request.configurationId = config.id;
-                request.action = (int)ConfigurationAction.Deploy;
-                service.ConfigurationPerformAction(request);
+                request.isCached = cached;
+                request.fenceMode = (int)mode;
+                service.ConfigurationDeploy(request);
+                config = getConfigByName(name);
 
-                // These are recorded from the configuration fetched before the action was sent, so
-                // later cmdlets see that object and its job, not the polled result.
+                // These are recorded from the configuration read just after the action was sent, so
+                // later cmdlets see that object and the deploy's job, not the polled result.
                 lastTask = config;
                 lastJob = config.job;
                 // In synchronous mode the cmdlet blocks and polls. In asynchronous mode it returns
@@ -125,6 +127,7 @@ namespace LMCmdLetLib.CmdLets
             request.configurationId = config.id;
             request.action = (int)ConfigurationAction.Update;
             service.ConfigurationPerformAction(request);
+            config = getConfigByName(name);
 
             lastTask = config;
             lastJob = config.job;
@@ -177,11 +180,12 @@ namespace LMCmdLetLib.CmdLets
             {
                 Configuration config = getConfigByName(name);
 
-                ConfigurationPerformActionRequest request = new ConfigurationPerformActionRequest();
+                ConfigurationDeployRequest request = new ConfigurationDeployRequest();
 
                 request.configurationId = config.id;
-                request.action = (int)ConfigurationAction.Deploy;
-                service.ConfigurationPerformAction(request);
+                request.fenceMode = (int)mode;
+                service.ConfigurationDeploy(request);
+                config = getConfigByName(name);
 
                 lastTask = config;
                 lastJob = config.job;

@@ -19,6 +19,12 @@ namespace LMCmdLetLib.LabManagerSoapApi
             ((LabManagerSOAPinterfaceSoap)(this)).ConfigurationPerformAction(request);
         }
 
+        public void ConfigurationDeploy(ConfigurationDeployRequest request)
+        {
+            request.AuthenticationHeader = AuthenticationHeader;
+            ((LabManagerSOAPinterfaceSoap)(this)).ConfigurationDeploy(request);
+        }
+
         public Configuration ConfigurationSetUsers(Configuration config)
         {
             return ConfigurationSetUsers(AuthenticationHeader, config.id, config.owner, config.users, config.writeAccess);

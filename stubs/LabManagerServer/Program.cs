@@ -5,7 +5,8 @@
 //   LabManagerServer <port> [<seconds a deployed or updated configuration stays Updating, 5 if not given>]
 //
 // Every request must carry an AuthenticationHeader naming one of its users with that password. An
-// unknown configuration id, machine, user or action code is answered with a SOAP fault.
+// unknown configuration id, machine, user or action code is answered with a SOAP fault. Each deploy
+// is written on standard output with its cache flag and fence mode, and starts a new job.
 // Machine status: 1 off, 2 on, 3 suspended.
 using System.Globalization;
 using System.Text.Json;
@@ -59,6 +60,7 @@ class Lab
     public List<UserRecord> Users { get; set; }
     public List<ConfigurationRecord> Configurations { get; set; }
     public TimeSpan Updating;
+    int nextJob = 1000;
 
     // The answer to one request envelope: the body of the response, named after the operation.
     public XElement Answer(XElement envelope)
@@ -76,6 +78,11 @@ class Lab
         {
             case "GetSingleConfigurationByName":
                 result = Configurations.FirstOrDefault(c => c.Name == Text(call, "name"))?.ToXml(this).Elements();
+                break;
+            case "ConfigurationDeploy":
+                ConfigurationRecord deployed = FindConfiguration(Number(call, "configurationId"));
+                Console.WriteLine("Deploy " + deployed.Name + ": cached " + Text(call, "isCached") + ", fence mode " + Text(call, "fenceMode"));
+                PerformAction(deployed, (int)ConfigurationAction.Deploy);
                 break;
             case "ConfigurationPerformAction":
                 PerformAction(FindConfiguration(Number(call, "configurationId")), Number(call, "action"));
@@ -124,6 +131,7 @@ class Lab
             case ConfigurationAction.Update:
                 config.Status = (int)ConfigurationStatus.Updating;
                 config.UpdatedAt = DateTime.UtcNow + Updating;
+                config.Job = ++nextJob;
                 break;
             case ConfigurationAction.Start:
             case ConfigurationAction.Stop:

@@ -18,21 +18,25 @@ public class ConfigurationActionTests
 
         Assert.Empty(session.Errors);
         Assert.Equal((int)ConfigurationStatus.Deployed, written.status);
-        Assert.Equal(100, written.job);
+        Assert.NotEqual(100, written.job);
     }
 
-    [Fact]
-    public void AsyncWritesTheJobWhileTheConfigurationIsStillUpdating()
+    [Theory]
+    [InlineData("Deploy-LMConfiguration WebFarm -Async -Cached $true", "Deploy WebFarm: cached true, fence mode 1")]
+    [InlineData("Reconfigure-LMConfiguration WebFarm -Async -FenceMode Online", "Deploy WebFarm: cached false, fence mode 1")]
+    [InlineData("Update-LMConfiguration WebFarm -Async", null)]
+    public void AsyncWritesTheNewJobWhileTheConfigurationIsStillUpdating(string command, string deploy)
     {
         using LabManagerSession session = new LabManagerSession(updatingSeconds: 60);
         Stopwatch took = Stopwatch.StartNew();
 
-        object job = session.Run("Deploy-LMConfiguration WebFarm -Async").Single().BaseObject;
+        object job = session.Run(command).Single().BaseObject;
 
         Assert.True(took.Elapsed < TimeSpan.FromSeconds(2));
-        Assert.Equal(100, job);
+        Assert.NotEqual(100, job);
         Assert.Equal((int)ConfigurationStatus.Updating, session.Configuration("WebFarm").status);
         Assert.Equal(job, session.Configuration("WebFarm").job);
+        Assert.True(deploy == null || SpinWait.SpinUntil(() => { lock (session.ServerOutput) { return session.ServerOutput.Contains(deploy); } }, 5000));
     }
 
     [Theory]

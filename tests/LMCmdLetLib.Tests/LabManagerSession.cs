@@ -25,6 +25,7 @@ public sealed class LabManagerSession : IDisposable
     public string Url { get; }
     public List<ErrorRecord> Errors { get; } = new List<ErrorRecord>();
     public List<string> Verbose { get; } = new List<string>();
+    public List<string> ServerOutput { get; } = new List<string>();
 
     static LabManagerSession()
     {
@@ -45,6 +46,7 @@ public sealed class LabManagerSession : IDisposable
         info.ArgumentList.Add(port.ToString());
         info.ArgumentList.Add(updatingSeconds.ToString(System.Globalization.CultureInfo.InvariantCulture));
         server = Process.Start(info);
+        server.OutputDataReceived += (sender, line) => { lock (ServerOutput) { ServerOutput.Add(line.Data); } };
         server.BeginOutputReadLine();
         server.BeginErrorReadLine();
         WaitForServer(port);
