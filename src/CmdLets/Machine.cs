@@ -113,7 +113,7 @@ namespace LMCmdLetLib.CmdLets
                 // The enum is sent as its integer value, so the MachineAction values must match
                 // the service's action codes.
                 request.action = (int)machineAction;
-                request.machineId = (int)machineId;
+                request.machineId = machineId;
 
                 service.MachinePerformAction(request);
 
