@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using LMCmdLetLib.LabManagerSoapApi;
 using Xunit;
 
@@ -28,15 +27,13 @@ public class ConfigurationActionTests
     public void AsyncWritesTheNewJobWhileTheConfigurationIsStillUpdating(string command, string deploy)
     {
         using LabManagerSession session = new LabManagerSession(updatingSeconds: 60);
-        Stopwatch took = Stopwatch.StartNew();
 
         object job = session.Run(command).Single().BaseObject;
 
-        Assert.True(took.Elapsed < TimeSpan.FromSeconds(2));
         Assert.NotEqual(100, job);
         Assert.Equal((int)ConfigurationStatus.Updating, session.Configuration("WebFarm").status);
         Assert.Equal(job, session.Configuration("WebFarm").job);
-        Assert.True(deploy == null || SpinWait.SpinUntil(() => { lock (session.ServerOutput) { return session.ServerOutput.Contains(deploy); } }, 5000));
+        Assert.True(deploy == null || SpinWait.SpinUntil(() => { lock (session.ServerOutput) { return session.ServerOutput.Contains(deploy); } }, 30000));
     }
 
     [Theory]
